@@ -6,7 +6,6 @@ using GeneXus.Mime;
 using GeneXus.Programs;
 using GeneXus.Server;
 using GeneXus.Utils;
-using GeneXus.Programs.getcfe_sdk;
 namespace GeneXus.Programs
 {
 	public partial class crearresumenxmldgi : GeneXus.Procedure.GXProcedure
@@ -158,11 +157,11 @@ namespace GeneXus.Programs
 					if ( ( AV8CAETCFE == 124 ) || ( AV8CAETCFE == 224 ) )
 					{
 						GXt_decimal3 = 0;
-						new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmntexpyasim, out  GXt_decimal3) ;
-						AV34SDT_Rpt_Montos.gxTpr_Totmntexpyasim = GXt_decimal3;
+						new prcconvertirtotalreportefinal(context ).execute(  AV35SDT_Rpt_MontosRem.gxTpr_Totmntexpyasim, out  GXt_decimal3) ;
+						AV35SDT_Rpt_MontosRem.gxTpr_Totmntexpyasim = GXt_decimal3;
 						GXt_decimal3 = 0;
-						new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmnttotal, out  GXt_decimal3) ;
-						AV34SDT_Rpt_Montos.gxTpr_Totmnttotal = GXt_decimal3;
+						new prcconvertirtotalreportefinal(context ).execute(  AV35SDT_Rpt_MontosRem.gxTpr_Totmnttotal, out  GXt_decimal3) ;
+						AV35SDT_Rpt_MontosRem.gxTpr_Totmnttotal = GXt_decimal3;
 					}
 					if ( AV8CAETCFE == 181 )
 					{
