@@ -92,6 +92,19 @@ namespace regenerarreporte.Tests
          Assert.Equal(new[] { "1:12", "2:0" }, Lines(reporte, "Rsmn_DataResg", "TotMntCredFisc"));
       }
 
+      [Fact]
+      public void ContingencyResguardoCountsEachIssuedDocumentOfEveryBranch( )
+      {
+         Company(282);
+         Factura(1, 282, 1, "UYU", 0, "FETOTMntTotRetenido = 10, FECabEstadoFactura = 'CE'");
+         Factura(2, 282, 1, "UYU", 0, "FETOTMntTotRetenido = 20, FECabEstadoFactura = 'AC'");
+         Factura(3, 282, 1, "UYU", 0, "FETOTMntTotRetenido = 30, FECabEstadoFactura = 'AC'");
+         XElement reporte = Reporte();
+         Assert.Equal(new[] { "1:60", "2:0" }, Lines(reporte, "Rsmn_DataResgCont", "TotMntRetenido"));
+         Assert.Equal("2", Value(reporte, "CantCFCEmi"));
+         Assert.Equal("2", Value(reporte, "CantComprobantes"));
+      }
+
       [Theory]
       [InlineData("N", "A2-3", "2", "3")]
       [InlineData("S", "A2-2", "1", "4")]

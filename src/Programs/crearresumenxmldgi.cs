@@ -325,6 +325,8 @@ namespace GeneXus.Programs
 						n49FETOTMntTotRetenido = P000C8_n49FETOTMntTotRetenido[0];
 						A433FETOTMntTotCredFisc = P000C8_A433FETOTMntTotCredFisc[0];
 						n433FETOTMntTotCredFisc = P000C8_n433FETOTMntTotCredFisc[0];
+						A103FECabEstadoFactura = P000C8_A103FECabEstadoFactura[0];
+						n103FECabEstadoFactura = P000C8_n103FECabEstadoFactura[0];
 						AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, (int)(-(1)));
 						GXt_decimal3 = AV81FETOTTpoCambio;
 						new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV83FechaCotizacion, out  GXt_decimal3) ;
@@ -344,6 +346,18 @@ namespace GeneXus.Programs
 						GXt_decimal3 = 0;
 						new prcconvertirtotalreporte(context ).execute(  A433FETOTMntTotCredFisc,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
 						AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc = AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc + GXt_decimal3;
+						if ( AV8CAETCFE == 282 )
+						{
+							if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
+							{
+								AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi + 1;
+								AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes = AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes + 1;
+							}
+							else
+							{
+								AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi;
+							}
+						}
 						BRK0C11 = true;
 						pr_default.readNext(6);
 					}
@@ -360,15 +374,6 @@ namespace GeneXus.Programs
 					}
 					else if ( AV8CAETCFE == 282 )
 					{
-						if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
-						{
-							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi + 1;
-							AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes = AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes + 1;
-						}
-						else
-						{
-							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi;
-						}
 						AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Tipocomp = AV8CAETCFE;
 						AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV36SDT_Rpt_MontosRes, 0);
 					}
@@ -404,7 +409,10 @@ namespace GeneXus.Programs
 						}
 						else if ( AV8CAETCFE == 282 )
 						{
-							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = 0;
+							if ( ! ( AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi > 0 ) )
+							{
+								AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = 0;
+							}
 							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Tipocomp = AV8CAETCFE;
 							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV36SDT_Rpt_MontosRes, 0);
 						}
