@@ -17,7 +17,8 @@ namespace regenerarreporte.Tests
       {
          Reset();
          Exec("INSERT INTO Empresa VALUES (1); INSERT INTO Sobre VALUES (10);" +
-              "INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, SobreId, FETOTMntTotal) VALUES (1, '2024-05-10', 1, 10, 122), (1, '2024-05-10', 2, 99, 50)");
+              "INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, SobreId, FETOTMntTotal) VALUES (1, '2024-05-10', 1, 10, 122), (1, '2024-05-10', 2, 99, 50);" +
+              "UPDATE FacturaElectronica SET FEQRImageName = 'qr1.png', FEQRImageType = 'png' WHERE FECabId = 1");
          bc = new facturaelectronica_bc(context);
       }
 
@@ -48,6 +49,8 @@ namespace regenerarreporte.Tests
          Assert.Equal(mode, bc.GetMode());
          Assert.Equal((decimal)total, Field("A48FETOTMntTotal"));
          Assert.Equal(sobreNull, Field("n157SobreId"));
+         Assert.Equal(total == 0 ? "" : "qr1.png", Field("A314FEQRImage_Filename"));
+         Assert.Equal(total == 0 ? "" : "png", Field("A314FEQRImage_Filetype"));
       }
 
       [Theory]
@@ -61,6 +64,8 @@ namespace regenerarreporte.Tests
       {
          Assert.Equal(errors, Run(id, mode));
          Assert.Equal(mode, bc.GetMode());
+         Assert.Equal(Field("A315FEQRImageName"), Field("A314FEQRImage_Filename"));
+         Assert.Equal(Field("A316FEQRImageType"), Field("A314FEQRImage_Filetype"));
       }
    }
 }
