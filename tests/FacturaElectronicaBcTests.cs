@@ -17,8 +17,7 @@ namespace regenerarreporte.Tests
       {
          Reset();
          Exec("INSERT INTO Empresa VALUES (1); INSERT INTO Sobre VALUES (10);" +
-              "INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, SobreId, FETOTMntTotal) VALUES (1, '2024-05-10', 1, 10, 122), (1, '2024-05-10', 2, 99, 50);" +
-              "UPDATE FacturaElectronica SET FEQRImageName = 'qr1.png', FEQRImageType = 'png' WHERE FECabId = 1");
+              "INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, SobreId, FETOTMntTotal, FEQRImageName, FEQRImageType) VALUES (1, '2024-05-10', 1, 10, 122, 'qr1.png', 'png'), (1, '2024-05-10', 2, 99, 50, NULL, NULL)");
          bc = new facturaelectronica_bc(context);
       }
 
