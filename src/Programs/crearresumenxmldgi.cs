@@ -1,483 +1,199 @@
 using System;
-using GeneXus.Data;
+using System.Globalization;
+using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Metadata;
-using GeneXus.Mime;
-using GeneXus.Programs;
-using GeneXus.Server;
+using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-	public partial class crearresumenxmldgi : GeneXus.Procedure.GXProcedure
-	{
-		protected void S20984( )
-		{
-			/* Start For Each Line */
-			AV47Resumen_BCTipoComp = new SdtResumen_BC_TipoComp(context);
-			AV47Resumen_BCTipoComp.gxTpr_Reptpocmp = AV8CAETCFE;
-			if ( AV8CAETCFE == 181 )
-			{
-				AV31SDT_Rep_Rsmn_DataRem = new SdtSDT_Rep_Rsmn_DataRem(context);
-			}
-			else if ( AV8CAETCFE == 124 )
-			{
-				AV71SDT_Rep_Rsmn_DataRemExp = new SdtSDT_Rep_Rsmn_DataRemExp(context);
-			}
-			else if ( AV8CAETCFE == 281 )
-			{
-				AV72SDT_Rep_Rsmn_DataRemCont = new SdtSDT_Rep_Rsmn_DataRemCont(context);
-				GX_msglist.addItem("new cont");
-			}
-			else if ( AV8CAETCFE == 224 )
-			{
-				AV65SDT_Rep_Rsmn_DataRemContExp = new SdtSDT_Rep_Rsmn_DataRemContExp(context);
-			}
-			AV100GXV4 = 1;
-			while ( AV100GXV4 <= AV66CodDgiSuc.Count )
-			{
-				AV67FEEMICdgDGISucur = (short)(AV66CodDgiSuc.GetNumeric(AV100GXV4));
-				AV101GXLvl1004 = 0;
-				/* Using cursor P000C7 */
-				pr_default.execute(5, new Object[] {AV14EmpresaId, AV22ResumenPendienteFecha, AV8CAETCFE, AV67FEEMICdgDGISucur});
-				while ( (pr_default.getStatus(5) != 101) )
-				{
-					BRK0C9 = false;
-					A34FETOTTpoMoneda = P000C7_A34FETOTTpoMoneda[0];
-					n34FETOTTpoMoneda = P000C7_n34FETOTTpoMoneda[0];
-					A35FETOTTpoCambio = P000C7_A35FETOTTpoCambio[0];
-					n35FETOTTpoCambio = P000C7_n35FETOTTpoCambio[0];
-					A3FECabId = P000C7_A3FECabId[0];
-					A2FEFechaAlta = P000C7_A2FEFechaAlta[0];
-					A37FETOTMntExpoyAsim = P000C7_A37FETOTMntExpoyAsim[0];
-					n37FETOTMntExpoyAsim = P000C7_n37FETOTMntExpoyAsim[0];
-					A48FETOTMntTotal = P000C7_A48FETOTMntTotal[0];
-					n48FETOTMntTotal = P000C7_n48FETOTMntTotal[0];
-					A103FECabEstadoFactura = P000C7_A103FECabEstadoFactura[0];
-					n103FECabEstadoFactura = P000C7_n103FECabEstadoFactura[0];
-					A7FEIDDocFchEmis = P000C7_A7FEIDDocFchEmis[0];
-					n7FEIDDocFchEmis = P000C7_n7FEIDDocFchEmis[0];
-					A21FEEMICdgDGISucur = P000C7_A21FEEMICdgDGISucur[0];
-					n21FEEMICdgDGISucur = P000C7_n21FEEMICdgDGISucur[0];
-					A224FECabAptaResumen = P000C7_A224FECabAptaResumen[0];
-					n224FECabAptaResumen = P000C7_n224FECabAptaResumen[0];
-					A4FEIDDocTipoCFE = P000C7_A4FEIDDocTipoCFE[0];
-					n4FEIDDocTipoCFE = P000C7_n4FEIDDocTipoCFE[0];
-					A104FECabFechaResumen = P000C7_A104FECabFechaResumen[0];
-					n104FECabFechaResumen = P000C7_n104FECabFechaResumen[0];
-					A1EmpresaId = P000C7_A1EmpresaId[0];
-					AV101GXLvl1004 = 1;
-					AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, (int)(-(1)));
-					GXt_decimal3 = AV81FETOTTpoCambio;
-					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV83FechaCotizacion, out  GXt_decimal3) ;
-					AV81FETOTTpoCambio = GXt_decimal3;
-					if ( ( AV81FETOTTpoCambio == Convert.ToDecimal(0) ) || ( A4FEIDDocTipoCFE == 102 ) || ( A4FEIDDocTipoCFE == 103 ) || ( A4FEIDDocTipoCFE == 112 ) || ( A4FEIDDocTipoCFE == 113 ) || ( A4FEIDDocTipoCFE == 182 ) )
-					{
-						AV81FETOTTpoCambio = A35FETOTTpoCambio;
-					}
-					if ( AV81FETOTTpoCambio == Convert.ToDecimal(0) )
-					{
-						AV81FETOTTpoCambio = 1;
-					}
-					new prcactualizartipocambioreporte(context ).execute(  A1EmpresaId, A2FEFechaAlta, A3FECabId, AV81FETOTTpoCambio) ;
-					AV35SDT_Rpt_MontosRem = new SdtSDT_Rpt_MontosRem(context);
-					if ( AV8CAETCFE == 281 )
-					{
-						GX_msglist.addItem("encontre registro de contingencia");
-					}
-					AV35SDT_Rpt_MontosRem.gxTpr_Codsuc = A21FEEMICdgDGISucur;
-					AV35SDT_Rpt_MontosRem.gxTpr_Fecha = A7FEIDDocFchEmis;
-					while ( (pr_default.getStatus(5) != 101) && ( P000C7_A1EmpresaId[0] == A1EmpresaId ) && ( P000C7_A104FECabFechaResumen[0] == A104FECabFechaResumen ) && ( P000C7_A4FEIDDocTipoCFE[0] == A4FEIDDocTipoCFE ) && ( P000C7_A224FECabAptaResumen[0] == A224FECabAptaResumen ) )
-					{
-						if ( ( P000C7_A21FEEMICdgDGISucur[0] != A21FEEMICdgDGISucur ) || ( P000C7_A7FEIDDocFchEmis[0] != A7FEIDDocFchEmis ) )
-						{
-							break;
-						}
-						BRK0C9 = false;
-						A34FETOTTpoMoneda = P000C7_A34FETOTTpoMoneda[0];
-						n34FETOTTpoMoneda = P000C7_n34FETOTTpoMoneda[0];
-						A35FETOTTpoCambio = P000C7_A35FETOTTpoCambio[0];
-						n35FETOTTpoCambio = P000C7_n35FETOTTpoCambio[0];
-						A3FECabId = P000C7_A3FECabId[0];
-						A2FEFechaAlta = P000C7_A2FEFechaAlta[0];
-						A37FETOTMntExpoyAsim = P000C7_A37FETOTMntExpoyAsim[0];
-						n37FETOTMntExpoyAsim = P000C7_n37FETOTMntExpoyAsim[0];
-						A48FETOTMntTotal = P000C7_A48FETOTMntTotal[0];
-						n48FETOTMntTotal = P000C7_n48FETOTMntTotal[0];
-						A103FECabEstadoFactura = P000C7_A103FECabEstadoFactura[0];
-						n103FECabEstadoFactura = P000C7_n103FECabEstadoFactura[0];
-						AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, (int)(-(1)));
-						GXt_decimal3 = AV81FETOTTpoCambio;
-						new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV83FechaCotizacion, out  GXt_decimal3) ;
-						AV81FETOTTpoCambio = GXt_decimal3;
-						if ( ( AV81FETOTTpoCambio == Convert.ToDecimal(0) ) || ( A4FEIDDocTipoCFE == 102 ) || ( A4FEIDDocTipoCFE == 103 ) || ( A4FEIDDocTipoCFE == 112 ) || ( A4FEIDDocTipoCFE == 113 ) || ( A4FEIDDocTipoCFE == 182 ) )
-						{
-							AV81FETOTTpoCambio = A35FETOTTpoCambio;
-						}
-						if ( AV81FETOTTpoCambio == Convert.ToDecimal(0) )
-						{
-							AV81FETOTTpoCambio = 1;
-						}
-						new prcactualizartipocambioreporte(context ).execute(  A1EmpresaId, A2FEFechaAlta, A3FECabId, AV81FETOTTpoCambio) ;
-						if ( ( AV8CAETCFE == 124 ) || ( AV8CAETCFE == 224 ) )
-						{
-							GXt_decimal3 = 0;
-							new prcconvertirtotalreporte(context ).execute(  A37FETOTMntExpoyAsim,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-							AV35SDT_Rpt_MontosRem.gxTpr_Totmntexpyasim = AV35SDT_Rpt_MontosRem.gxTpr_Totmntexpyasim + GXt_decimal3;
-							GXt_decimal3 = 0;
-							new prcconvertirtotalreporte(context ).execute(  A48FETOTMntTotal,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-							AV35SDT_Rpt_MontosRem.gxTpr_Totmnttotal = AV35SDT_Rpt_MontosRem.gxTpr_Totmnttotal + GXt_decimal3;
-						}
-						if ( AV8CAETCFE == 224 )
-						{
-							if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
-							{
-								AV65SDT_Rep_Rsmn_DataRemContExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV65SDT_Rep_Rsmn_DataRemContExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi + 1;
-								AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes = AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes + 1;
-							}
-							else
-							{
-								AV65SDT_Rep_Rsmn_DataRemContExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV65SDT_Rep_Rsmn_DataRemContExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi;
-							}
-						}
-						if ( AV8CAETCFE == 281 )
-						{
-							if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
-							{
-								AV72SDT_Rep_Rsmn_DataRemCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV72SDT_Rep_Rsmn_DataRemCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi + 1;
-								AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes = AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes + 1;
-							}
-							else
-							{
-								AV72SDT_Rep_Rsmn_DataRemCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV72SDT_Rep_Rsmn_DataRemCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi;
-							}
-						}
-						BRK0C9 = true;
-						pr_default.readNext(5);
-					}
-					if ( ( AV8CAETCFE == 124 ) || ( AV8CAETCFE == 224 ) )
-					{
-						GXt_decimal3 = 0;
-						new prcconvertirtotalreportefinal(context ).execute(  AV35SDT_Rpt_MontosRem.gxTpr_Totmntexpyasim, out  GXt_decimal3) ;
-						AV35SDT_Rpt_MontosRem.gxTpr_Totmntexpyasim = GXt_decimal3;
-						GXt_decimal3 = 0;
-						new prcconvertirtotalreportefinal(context ).execute(  AV35SDT_Rpt_MontosRem.gxTpr_Totmnttotal, out  GXt_decimal3) ;
-						AV35SDT_Rpt_MontosRem.gxTpr_Totmnttotal = GXt_decimal3;
-					}
-					if ( AV8CAETCFE == 181 )
-					{
-						AV31SDT_Rep_Rsmn_DataRem.gxTpr_Tipocomp = AV8CAETCFE;
-						AV31SDT_Rep_Rsmn_DataRem.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV35SDT_Rpt_MontosRem, 0);
-					}
-					else if ( AV8CAETCFE == 281 )
-					{
-						AV72SDT_Rep_Rsmn_DataRemCont.gxTpr_Tipocomp = AV8CAETCFE;
-						AV72SDT_Rep_Rsmn_DataRemCont.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV35SDT_Rpt_MontosRem, 0);
-					}
-					else if ( AV8CAETCFE == 124 )
-					{
-						AV71SDT_Rep_Rsmn_DataRemExp.gxTpr_Tipocomp = AV8CAETCFE;
-						AV71SDT_Rep_Rsmn_DataRemExp.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV35SDT_Rpt_MontosRem, 0);
-					}
-					else if ( AV8CAETCFE == 224 )
-					{
-						AV65SDT_Rep_Rsmn_DataRemContExp.gxTpr_Tipocomp = AV8CAETCFE;
-						AV65SDT_Rep_Rsmn_DataRemContExp.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV35SDT_Rpt_MontosRem, 0);
-					}
-					S18939 ();
-					if ( returnInSub )
-					{
-						pr_default.close(5);
-						returnInSub = true;
-						if (true) return;
-					}
-					if ( ! BRK0C9 )
-					{
-						BRK0C9 = true;
-						pr_default.readNext(5);
-					}
-				}
-				pr_default.close(5);
-				if ( AV101GXLvl1004 == 0 )
-				{
-					S161 ();
-					if (returnInSub) return;
-					if ( AV79SucursalActiva )
-					{
-						GX_msglist.addItem("en when none de tcfe");
-						GX_msglist.addItem(StringUtil.Str( (decimal)(AV8CAETCFE), 3, 0));
-						AV35SDT_Rpt_MontosRem = new SdtSDT_Rpt_MontosRem(context);
-						AV35SDT_Rpt_MontosRem.gxTpr_Fecha = AV22ResumenPendienteFecha;
-						AV35SDT_Rpt_MontosRem.gxTpr_Codsuc = AV67FEEMICdgDGISucur;
-						if ( ( AV8CAETCFE == 124 ) || ( AV8CAETCFE == 224 ) )
-						{
-							AV35SDT_Rpt_MontosRem.gxTpr_Totmntexpyasim = 0;
-							AV35SDT_Rpt_MontosRem.gxTpr_Totmnttotal = 0;
-						}
-						if ( AV8CAETCFE == 181 )
-						{
-							AV31SDT_Rep_Rsmn_DataRem.gxTpr_Tipocomp = AV8CAETCFE;
-							AV31SDT_Rep_Rsmn_DataRem.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV35SDT_Rpt_MontosRem, 0);
-						}
-						else if ( AV8CAETCFE == 281 )
-						{
-							if ( ! ( AV72SDT_Rep_Rsmn_DataRemCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi > 0 ) )
-							{
-								AV72SDT_Rep_Rsmn_DataRemCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = 0;
-							}
-							AV72SDT_Rep_Rsmn_DataRemCont.gxTpr_Tipocomp = AV8CAETCFE;
-							AV72SDT_Rep_Rsmn_DataRemCont.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV35SDT_Rpt_MontosRem, 0);
-						}
-						else if ( AV8CAETCFE == 124 )
-						{
-							AV71SDT_Rep_Rsmn_DataRemExp.gxTpr_Tipocomp = AV8CAETCFE;
-							AV71SDT_Rep_Rsmn_DataRemExp.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV35SDT_Rpt_MontosRem, 0);
-						}
-						else if ( AV8CAETCFE == 224 )
-						{
-							if ( ! ( AV65SDT_Rep_Rsmn_DataRemContExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi > 0 ) )
-							{
-								AV65SDT_Rep_Rsmn_DataRemContExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi = 0;
-							}
-							AV65SDT_Rep_Rsmn_DataRemContExp.gxTpr_Tipocomp = AV8CAETCFE;
-							AV65SDT_Rep_Rsmn_DataRemContExp.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV35SDT_Rpt_MontosRem, 0);
-						}
-						S18939 ();
-						if (returnInSub) return;
-					}
-				}
-				AV100GXV4 = (int)(AV100GXV4+1);
-			}
-			/* End For Each Line */
-			AV46Resumen_BC.gxTpr_Tipocomp.Add(AV47Resumen_BCTipoComp, 0);
-		}
+   public partial class crearresumenxmldgi : GXProcedure
+   {
+      /* regenerarreporte.exe EmpresaId yyyy-mm-dd [S|N]: prints the report XML and then Resumen_BC. */
+      public static int Main( string[] args )
+      {
+         if ( args.Length < 2 )
+         {
+            Console.Error.WriteLine("uso: regenerarreporte EmpresaId yyyy-mm-dd [S|N]");
+            return 1;
+         }
+         string XML;
+         SdtResumen_BC Resumen_BC;
+         new crearresumenxmldgi().execute(  long.Parse(args[0]),  DateTime.ParseExact(args[1], "yyyy-MM-dd", CultureInfo.InvariantCulture),  ( args.Length > 2 ) ? args[2] : "N", out  XML, out  Resumen_BC) ;
+         Console.WriteLine(XML);
+         Console.WriteLine(Resumen_BC.ToXml(false, true, "Resumen_BC", "http://cfe.dgi.gub.uy"));
+         return 0;
+      }
 
-		protected void S211160( )
-		{
-			/* Start For Each Line */
-			AV47Resumen_BCTipoComp = new SdtResumen_BC_TipoComp(context);
-			AV47Resumen_BCTipoComp.gxTpr_Reptpocmp = AV8CAETCFE;
-			AV33SDT_Rep_Rsmn_DataResg = new SdtSDT_Rep_Rsmn_DataResg(context);
-			AV74SDT_Rep_Rsmn_DataResgCont = new SdtSDT_Rep_Rsmn_DataResgCont(context);
-			AV103GXV5 = 1;
-			while ( AV103GXV5 <= AV66CodDgiSuc.Count )
-			{
-				AV67FEEMICdgDGISucur = (short)(AV66CodDgiSuc.GetNumeric(AV103GXV5));
-				AV104GXLvl1172 = 0;
-				/* Using cursor P000C8 */
-				pr_default.execute(6, new Object[] {AV14EmpresaId, AV22ResumenPendienteFecha, AV8CAETCFE, AV67FEEMICdgDGISucur});
-				while ( (pr_default.getStatus(6) != 101) )
-				{
-					BRK0C11 = false;
-					A34FETOTTpoMoneda = P000C8_A34FETOTTpoMoneda[0];
-					n34FETOTTpoMoneda = P000C8_n34FETOTTpoMoneda[0];
-					A35FETOTTpoCambio = P000C8_A35FETOTTpoCambio[0];
-					n35FETOTTpoCambio = P000C8_n35FETOTTpoCambio[0];
-					A3FECabId = P000C8_A3FECabId[0];
-					A2FEFechaAlta = P000C8_A2FEFechaAlta[0];
-					A49FETOTMntTotRetenido = P000C8_A49FETOTMntTotRetenido[0];
-					n49FETOTMntTotRetenido = P000C8_n49FETOTMntTotRetenido[0];
-					A433FETOTMntTotCredFisc = P000C8_A433FETOTMntTotCredFisc[0];
-					n433FETOTMntTotCredFisc = P000C8_n433FETOTMntTotCredFisc[0];
-					A7FEIDDocFchEmis = P000C8_A7FEIDDocFchEmis[0];
-					n7FEIDDocFchEmis = P000C8_n7FEIDDocFchEmis[0];
-					A21FEEMICdgDGISucur = P000C8_A21FEEMICdgDGISucur[0];
-					n21FEEMICdgDGISucur = P000C8_n21FEEMICdgDGISucur[0];
-					A224FECabAptaResumen = P000C8_A224FECabAptaResumen[0];
-					n224FECabAptaResumen = P000C8_n224FECabAptaResumen[0];
-					A4FEIDDocTipoCFE = P000C8_A4FEIDDocTipoCFE[0];
-					n4FEIDDocTipoCFE = P000C8_n4FEIDDocTipoCFE[0];
-					A104FECabFechaResumen = P000C8_A104FECabFechaResumen[0];
-					n104FECabFechaResumen = P000C8_n104FECabFechaResumen[0];
-					A1EmpresaId = P000C8_A1EmpresaId[0];
-					A103FECabEstadoFactura = P000C8_A103FECabEstadoFactura[0];
-					n103FECabEstadoFactura = P000C8_n103FECabEstadoFactura[0];
-					AV104GXLvl1172 = 1;
-					AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, (int)(-(1)));
-					GXt_decimal3 = AV81FETOTTpoCambio;
-					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV83FechaCotizacion, out  GXt_decimal3) ;
-					AV81FETOTTpoCambio = GXt_decimal3;
-					if ( ( AV81FETOTTpoCambio == Convert.ToDecimal(0) ) || ( A4FEIDDocTipoCFE == 102 ) || ( A4FEIDDocTipoCFE == 103 ) || ( A4FEIDDocTipoCFE == 112 ) || ( A4FEIDDocTipoCFE == 113 ) || ( A4FEIDDocTipoCFE == 182 ) )
-					{
-						AV81FETOTTpoCambio = A35FETOTTpoCambio;
-					}
-					if ( AV81FETOTTpoCambio == Convert.ToDecimal(0) )
-					{
-						AV81FETOTTpoCambio = 1;
-					}
-					new prcactualizartipocambioreporte(context ).execute(  A1EmpresaId, A2FEFechaAlta, A3FECabId, AV81FETOTTpoCambio) ;
-					AV36SDT_Rpt_MontosRes = new SdtSDT_Rpt_MontosRes(context);
-					AV36SDT_Rpt_MontosRes.gxTpr_Codsuc = A21FEEMICdgDGISucur;
-					AV36SDT_Rpt_MontosRes.gxTpr_Fecha = A7FEIDDocFchEmis;
-					while ( (pr_default.getStatus(6) != 101) && ( P000C8_A1EmpresaId[0] == A1EmpresaId ) && ( P000C8_A104FECabFechaResumen[0] == A104FECabFechaResumen ) && ( P000C8_A4FEIDDocTipoCFE[0] == A4FEIDDocTipoCFE ) && ( P000C8_A224FECabAptaResumen[0] == A224FECabAptaResumen ) )
-					{
-						if ( ( P000C8_A21FEEMICdgDGISucur[0] != A21FEEMICdgDGISucur ) || ( P000C8_A7FEIDDocFchEmis[0] != A7FEIDDocFchEmis ) )
-						{
-							break;
-						}
-						BRK0C11 = false;
-						A34FETOTTpoMoneda = P000C8_A34FETOTTpoMoneda[0];
-						n34FETOTTpoMoneda = P000C8_n34FETOTTpoMoneda[0];
-						A35FETOTTpoCambio = P000C8_A35FETOTTpoCambio[0];
-						n35FETOTTpoCambio = P000C8_n35FETOTTpoCambio[0];
-						A3FECabId = P000C8_A3FECabId[0];
-						A2FEFechaAlta = P000C8_A2FEFechaAlta[0];
-						A49FETOTMntTotRetenido = P000C8_A49FETOTMntTotRetenido[0];
-						n49FETOTMntTotRetenido = P000C8_n49FETOTMntTotRetenido[0];
-						A433FETOTMntTotCredFisc = P000C8_A433FETOTMntTotCredFisc[0];
-						n433FETOTMntTotCredFisc = P000C8_n433FETOTMntTotCredFisc[0];
-						A103FECabEstadoFactura = P000C8_A103FECabEstadoFactura[0];
-						n103FECabEstadoFactura = P000C8_n103FECabEstadoFactura[0];
-						AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, (int)(-(1)));
-						GXt_decimal3 = AV81FETOTTpoCambio;
-						new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV83FechaCotizacion, out  GXt_decimal3) ;
-						AV81FETOTTpoCambio = GXt_decimal3;
-						if ( ( AV81FETOTTpoCambio == Convert.ToDecimal(0) ) || ( A4FEIDDocTipoCFE == 102 ) || ( A4FEIDDocTipoCFE == 103 ) || ( A4FEIDDocTipoCFE == 112 ) || ( A4FEIDDocTipoCFE == 113 ) || ( A4FEIDDocTipoCFE == 182 ) )
-						{
-							AV81FETOTTpoCambio = A35FETOTTpoCambio;
-						}
-						if ( AV81FETOTTpoCambio == Convert.ToDecimal(0) )
-						{
-							AV81FETOTTpoCambio = 1;
-						}
-						new prcactualizartipocambioreporte(context ).execute(  A1EmpresaId, A2FEFechaAlta, A3FECabId, AV81FETOTTpoCambio) ;
-						GXt_decimal3 = 0;
-						new prcconvertirtotalreporte(context ).execute(  A49FETOTMntTotRetenido,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-						AV36SDT_Rpt_MontosRes.gxTpr_Totmntretenido = AV36SDT_Rpt_MontosRes.gxTpr_Totmntretenido + GXt_decimal3;
-						GXt_decimal3 = 0;
-						new prcconvertirtotalreporte(context ).execute(  A433FETOTMntTotCredFisc,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-						AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc = AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc + GXt_decimal3;
-						if ( AV8CAETCFE == 282 )
-						{
-							if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
-							{
-								AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi + 1;
-								AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes = AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes + 1;
-							}
-							else
-							{
-								AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi;
-							}
-						}
-						BRK0C11 = true;
-						pr_default.readNext(6);
-					}
-					GXt_decimal3 = 0;
-					new prcconvertirtotalreportefinal(context ).execute(  AV36SDT_Rpt_MontosRes.gxTpr_Totmntretenido, out  GXt_decimal3) ;
-					AV36SDT_Rpt_MontosRes.gxTpr_Totmntretenido = GXt_decimal3;
-					GXt_decimal3 = 0;
-					new prcconvertirtotalreportefinal(context ).execute(  AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc, out  GXt_decimal3) ;
-					AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc = GXt_decimal3;
-					if ( AV8CAETCFE == 182 )
-					{
-						AV33SDT_Rep_Rsmn_DataResg.gxTpr_Tipocomp = AV8CAETCFE;
-						AV33SDT_Rep_Rsmn_DataResg.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV36SDT_Rpt_MontosRes, 0);
-					}
-					else if ( AV8CAETCFE == 282 )
-					{
-						AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Tipocomp = AV8CAETCFE;
-						AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV36SDT_Rpt_MontosRes, 0);
-					}
-					S19949 ();
-					if ( returnInSub )
-					{
-						pr_default.close(6);
-						returnInSub = true;
-						if (true) return;
-					}
-					if ( ! BRK0C11 )
-					{
-						BRK0C11 = true;
-						pr_default.readNext(6);
-					}
-				}
-				pr_default.close(6);
-				if ( AV104GXLvl1172 == 0 )
-				{
-					S161 ();
-					if (returnInSub) return;
-					if ( AV79SucursalActiva )
-					{
-						AV36SDT_Rpt_MontosRes = new SdtSDT_Rpt_MontosRes(context);
-						AV36SDT_Rpt_MontosRes.gxTpr_Fecha = AV22ResumenPendienteFecha;
-						AV36SDT_Rpt_MontosRes.gxTpr_Codsuc = AV67FEEMICdgDGISucur;
-						AV36SDT_Rpt_MontosRes.gxTpr_Totmntretenido = 0;
-						AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc = 0;
-						if ( AV8CAETCFE == 182 )
-						{
-							AV33SDT_Rep_Rsmn_DataResg.gxTpr_Tipocomp = AV8CAETCFE;
-							AV33SDT_Rep_Rsmn_DataResg.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV36SDT_Rpt_MontosRes, 0);
-						}
-						else if ( AV8CAETCFE == 282 )
-						{
-							if ( ! ( AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi > 0 ) )
-							{
-								AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = 0;
-							}
-							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Tipocomp = AV8CAETCFE;
-							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV36SDT_Rpt_MontosRes, 0);
-						}
-						S19949 ();
-						if (returnInSub) return;
-					}
-				}
-				AV103GXV5 = (int)(AV103GXV5+1);
-			}
-			/* End For Each Line */
-			AV46Resumen_BC.gxTpr_Tipocomp.Add(AV47Resumen_BCTipoComp, 0);
-		}
+      public crearresumenxmldgi( )
+      {
+         context = new GxContext(  );
+         IsMain = true;
+      }
 
-		protected void S221273( )
-		{
-			/* Using cursor P000C9 */
-			pr_default.execute(7, new Object[] {AV14EmpresaId});
-			while ( (pr_default.getStatus(7) != 101) )
-			{
-				A1EmpresaId = P000C9_A1EmpresaId[0];
-				A320SucursalCodDgiSuc = P000C9_A320SucursalCodDgiSuc[0];
-				A51SucursalId = P000C9_A51SucursalId[0];
-				AV66CodDgiSuc.Add(A320SucursalCodDgiSuc, 0);
-				pr_default.readNext(7);
-			}
-			pr_default.close(7);
-		}
+      public crearresumenxmldgi( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
 
-		protected void S161( )
-		{
-			AV107GXLvl1281 = 0;
-			/* Using cursor P000C10 */
-			pr_default.execute(8, new Object[] {AV14EmpresaId, AV67FEEMICdgDGISucur, AV22ResumenPendienteFecha});
-			while ( (pr_default.getStatus(8) != 101) )
-			{
-				A320SucursalCodDgiSuc = P000C10_A320SucursalCodDgiSuc[0];
-				A475SucursalFechaInicio = P000C10_A475SucursalFechaInicio[0];
-				n475SucursalFechaInicio = P000C10_n475SucursalFechaInicio[0];
-				A476SucursalFechaFin = P000C10_A476SucursalFechaFin[0];
-				n476SucursalFechaFin = P000C10_n476SucursalFechaFin[0];
-				A1EmpresaId = P000C10_A1EmpresaId[0];
-				A51SucursalId = P000C10_A51SucursalId[0];
-				AV107GXLvl1281 = 1;
-				AV79SucursalActiva = true;
-				pr_default.readNext(8);
-			}
-			pr_default.close(8);
-			if ( AV107GXLvl1281 == 0 )
-			{
-				AV79SucursalActiva = false;
-			}
-		}
+      public void execute( long aP0_EmpresaId ,
+                           DateTime aP1_ResumenPendienteFecha ,
+                           string aP2_ignoraReservados ,
+                           out string aP3_XML ,
+                           out SdtResumen_BC aP4_Resumen_BC )
+      {
+         this.AV14EmpresaId = aP0_EmpresaId;
+         this.AV22ResumenPendienteFecha = aP1_ResumenPendienteFecha;
+         this.AV80ignoraReservados = aP2_ignoraReservados;
+         this.AV39XML = "" ;
+         initialize();
+         executePrivate();
+         aP3_XML=this.AV39XML;
+         aP4_Resumen_BC=this.AV46Resumen_BC;
+      }
 
-		public override void cleanup( )
-		{
-			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
-			exitApplication();
-		}
+      void executePrivate( )
+      {
+         AV90Pgmname = "CrearResumenXMLDGI";
+         /* Execute user subroutine: 'SUCURSALES' */
+         S221273 ();
+         /* Using cursor P000C2 */
+         pr_default.execute(0, new Object[] {AV14EmpresaId});
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            A1EmpresaId = P000C2_A1EmpresaId[0];
+            A142CAETCFE = P000C2_A142CAETCFE[0];
+            AV8CAETCFE = A142CAETCFE;
+            if ( ( AV8CAETCFE == 151 ) || ( AV8CAETCFE == 152 ) || ( AV8CAETCFE == 153 ) || ( AV8CAETCFE == 251 ) || ( AV8CAETCFE == 252 ) || ( AV8CAETCFE == 253 ) )
+            {
+               S17792 ();
+            }
+            else if ( ( AV8CAETCFE == 181 ) || ( AV8CAETCFE == 281 ) || ( AV8CAETCFE == 124 ) || ( AV8CAETCFE == 224 ) )
+            {
+               S20984 ();
+            }
+            else if ( ( AV8CAETCFE == 182 ) || ( AV8CAETCFE == 282 ) )
+            {
+               S211160 ();
+            }
+            else
+            {
+               S14518 ();
+            }
+            if ( returnInSub )
+            {
+               pr_default.close(0);
+               this.cleanup();
+               if (true) return;
+            }
+            /* Execute user subroutine: 'RANGOS' */
+            S11325 ();
+            if ( ( AV8CAETCFE == 121 ) || ( AV8CAETCFE == 122 ) || ( AV8CAETCFE == 123 ) || ( AV8CAETCFE == 221 ) || ( AV8CAETCFE == 222 ) || ( AV8CAETCFE == 223 ) )
+            {
+               AV37SDT_Rpt_ReporteDefType.gxTpr_Rsmn_datafacexp.Add(AV53SDT_Rpt_Rsmn_DataFacExp, 0);
+            }
+            else if ( ( AV8CAETCFE == 151 ) || ( AV8CAETCFE == 152 ) || ( AV8CAETCFE == 153 ) || ( AV8CAETCFE == 251 ) || ( AV8CAETCFE == 252 ) || ( AV8CAETCFE == 253 ) )
+            {
+               AV37SDT_Rpt_ReporteDefType.gxTpr_Rsmn_databol.Add(AV75SDT_Rpt_Rsmn_DataBol, 0);
+            }
+            else if ( AV8CAETCFE == 181 )
+            {
+               AV37SDT_Rpt_ReporteDefType.gxTpr_Rsmn_datarem.Add(AV31SDT_Rep_Rsmn_DataRem, 0);
+            }
+            else if ( AV8CAETCFE == 124 )
+            {
+               AV37SDT_Rpt_ReporteDefType.gxTpr_Rsmn_dataremexp.Add(AV71SDT_Rep_Rsmn_DataRemExp, 0);
+            }
+            else if ( AV8CAETCFE == 281 )
+            {
+               AV37SDT_Rpt_ReporteDefType.gxTpr_Rsmn_dataremcont.Add(AV72SDT_Rep_Rsmn_DataRemCont, 0);
+            }
+            else if ( AV8CAETCFE == 224 )
+            {
+               AV37SDT_Rpt_ReporteDefType.gxTpr_Rsmn_dataremcontexp.Add(AV65SDT_Rep_Rsmn_DataRemContExp, 0);
+            }
+            else if ( AV8CAETCFE == 182 )
+            {
+               AV37SDT_Rpt_ReporteDefType.gxTpr_Rsmn_dataresg.Add(AV33SDT_Rep_Rsmn_DataResg, 0);
+            }
+            else if ( AV8CAETCFE == 282 )
+            {
+               AV37SDT_Rpt_ReporteDefType.gxTpr_Rsmn_dataresgcont.Add(AV74SDT_Rep_Rsmn_DataResgCont, 0);
+            }
+            else
+            {
+               AV37SDT_Rpt_ReporteDefType.gxTpr_Rsmn_datafactck.Add(AV38SDT_Rpt_Rsmn_DataFacTck, 0);
+            }
+            pr_default.readNext(0);
+         }
+         pr_default.close(0);
+         AV39XML = AV37SDT_Rpt_ReporteDefType.ToXml(false, true, "Reporte", "http://cfe.dgi.gub.uy");
+         this.cleanup();
+      }
 
-		protected void CloseOpenCursors( )
-		{
-		}
-	}
+      public void initialize( )
+      {
+         AV31SDT_Rep_Rsmn_DataRem = new SdtSDT_Rep_Rsmn_DataRem(context);
+         AV33SDT_Rep_Rsmn_DataResg = new SdtSDT_Rep_Rsmn_DataResg(context);
+         AV34SDT_Rpt_Montos = new SdtSDT_Rpt_Montos(context);
+         AV35SDT_Rpt_MontosRem = new SdtSDT_Rpt_MontosRem(context);
+         AV36SDT_Rpt_MontosRes = new SdtSDT_Rpt_MontosRes(context);
+         AV37SDT_Rpt_ReporteDefType = new SdtSDT_Rpt_ReporteDefType(context);
+         AV38SDT_Rpt_Rsmn_DataFacTck = new SdtSDT_Rpt_Rsmn_DataFacTck(context);
+         AV46Resumen_BC = new SdtResumen_BC(context);
+         AV47Resumen_BCTipoComp = new SdtResumen_BC_TipoComp(context);
+         AV48Resumen_BCTipoCompMontos = new SdtResumen_BC_TipoComp_Montos(context);
+         AV49Resumen_BCTipoRangoUtil = new SdtResumen_BC_TipoComp_RangoUtil(context);
+         AV50Resumen_BCTipoRangoAnul = new SdtResumen_BC_TipoComp_RangoAnul(context);
+         AV53SDT_Rpt_Rsmn_DataFacExp = new SdtSDT_Rpt_Rsmn_DataFacExp(context);
+         AV65SDT_Rep_Rsmn_DataRemContExp = new SdtSDT_Rep_Rsmn_DataRemContExp(context);
+         AV66CodDgiSuc = new GxSimpleCollection<short>();
+         AV71SDT_Rep_Rsmn_DataRemExp = new SdtSDT_Rep_Rsmn_DataRemExp(context);
+         AV72SDT_Rep_Rsmn_DataRemCont = new SdtSDT_Rep_Rsmn_DataRemCont(context);
+         AV73SDT_Rpt_RD = new SdtSDT_Rpt_RD(context);
+         AV74SDT_Rep_Rsmn_DataResgCont = new SdtSDT_Rep_Rsmn_DataResgCont(context);
+         AV75SDT_Rpt_Rsmn_DataBol = new SdtSDT_Rpt_Rsmn_DataBol(context);
+         pr_default = new DataStoreProvider(context, new crearresumenxmldgi__default(), this);
+      }
+   }
+
+   public class crearresumenxmldgi__default : DataStoreHelperBase
+   {
+      public override Cursor[] getCursors( )
+      {
+         return new Cursor[] {
+             new ForEachCursor("P000C2", "SELECT DISTINCT EmpresaId, CAETCFE FROM CAE WHERE EmpresaId = ? ORDER BY CAETCFE")
+            ,new ForEachCursor("P000C3", "SELECT CAEUtilizadoFecha, CAETCFE, EmpresaId, CAEUtilizadoNro, CAESerie, CAEUtilizadoEstado, CAERucE, CAEDNro FROM CAEUtilizado WHERE EmpresaId = ? AND CAETCFE = ? AND CAEUtilizadoFecha = ? ORDER BY CAESerie, CAEUtilizadoNro")
+            ,new ForEachCursor("P000C4", null)
+            ,new ForEachCursor("P000C5", "SELECT EmpresaId, FECabFechaResumen, FEIDDocTipoCFE, FECabAptaResumen, FEEMICdgDGISucur, FETOTTpoMoneda, FETOTTpoCambio, FECabId, FEFechaAlta, FETOTMntExpoyAsim, FETOTMntIVAOtra, FETOTMntIVATasaBasica, FETOTMntIVATasaMin, FETOTMntNetoIVAOtra, FETOTMntNetoIVATasaBasica, FETOTMntNetoIvaTasaMin, FETOTMntIVaenSusp, FETOTMntImpuestoPerc, FETOTMntNoGrv, FETOTMntTotRetenido, FETOTMntTotCredFisc, FECabSuperaTope, FECabEstadoFactura, FEIDDOCIndPagCta3ros, FEIDDocFchEmis FROM FacturaElectronica WHERE EmpresaId = ? AND FECabFechaResumen = ? AND FEIDDocTipoCFE = ? AND FECabAptaResumen = 1 AND FEEMICdgDGISucur = ? ORDER BY EmpresaId, FECabFechaResumen, FEIDDocTipoCFE, FECabAptaResumen, FEEMICdgDGISucur, FEIDDocFchEmis, FEIDDOCIndPagCta3ros, FEFechaAlta, FECabId")
+            ,new ForEachCursor("P000C6", "SELECT FETOTTpoMoneda, FETOTTpoCambio, FECabId, FEFechaAlta, FETOTMntIVAOtra, FETOTMntIVATasaBasica, FETOTMntIVATasaMin, FETOTMntNetoIVAOtra, FETOTMntNetoIVATasaBasica, FETOTMntNetoIvaTasaMin, FETOTMntIVaenSusp, FETOTMntImpuestoPerc, FETOTMntExpoyAsim, FETOTMntNoGrv, FETOTMntTotRetenido, FECabEstadoFactura, FEIDDocFchEmis, FEEMICdgDGISucur, FECabAptaResumen, FEIDDocTipoCFE, FECabFechaResumen, EmpresaId FROM FacturaElectronica WHERE EmpresaId = ? AND FECabFechaResumen = ? AND FEIDDocTipoCFE = ? AND FECabAptaResumen = 1 AND FEEMICdgDGISucur = ? ORDER BY EmpresaId, FECabFechaResumen, FEIDDocTipoCFE, FECabAptaResumen, FEEMICdgDGISucur, FEIDDocFchEmis, FEFechaAlta, FECabId")
+            ,new ForEachCursor("P000C7", "SELECT FETOTTpoMoneda, FETOTTpoCambio, FECabId, FEFechaAlta, FETOTMntExpoyAsim, FETOTMntTotal, FECabEstadoFactura, FEIDDocFchEmis, FEEMICdgDGISucur, FECabAptaResumen, FEIDDocTipoCFE, FECabFechaResumen, EmpresaId FROM FacturaElectronica WHERE EmpresaId = ? AND FECabFechaResumen = ? AND FEIDDocTipoCFE = ? AND FECabAptaResumen = 1 AND FEEMICdgDGISucur = ? ORDER BY EmpresaId, FECabFechaResumen, FEIDDocTipoCFE, FECabAptaResumen, FEEMICdgDGISucur, FEIDDocFchEmis, FEFechaAlta, FECabId")
+            ,new ForEachCursor("P000C8", "SELECT FETOTTpoMoneda, FETOTTpoCambio, FECabId, FEFechaAlta, FETOTMntTotRetenido, FETOTMntTotCredFisc, FEIDDocFchEmis, FEEMICdgDGISucur, FECabAptaResumen, FEIDDocTipoCFE, FECabFechaResumen, EmpresaId, FECabEstadoFactura FROM FacturaElectronica WHERE EmpresaId = ? AND FECabFechaResumen = ? AND FEIDDocTipoCFE = ? AND FECabAptaResumen = 1 AND FEEMICdgDGISucur = ? ORDER BY EmpresaId, FECabFechaResumen, FEIDDocTipoCFE, FECabAptaResumen, FEEMICdgDGISucur, FEIDDocFchEmis, FEFechaAlta, FECabId")
+            ,new ForEachCursor("P000C9", "SELECT EmpresaId, SucursalCodDgiSuc, SucursalId FROM Sucursal WHERE EmpresaId = ? ORDER BY EmpresaId, SucursalId")
+            ,new ForEachCursor("P000C10", "SELECT SucursalCodDgiSuc, SucursalFechaInicio, SucursalFechaFin, EmpresaId, SucursalId FROM Sucursal WHERE EmpresaId = ? AND SucursalCodDgiSuc = ? AND CAST(? AS date) BETWEEN COALESCE(SucursalFechaInicio, DATE '-infinity') AND COALESCE(SucursalFechaFin, DATE 'infinity') LIMIT 1")
+         };
+      }
+
+      public override string getDynamicStatement( int cursor ,
+                                                  Object[] dynConstraints )
+      {
+         switch ( cursor )
+         {
+               case 2 :
+                  return conditional_P000C4((string)((Object[])dynConstraints[0])[0]);
+         }
+         return base.getDynamicStatement(cursor, dynConstraints);
+      }
+
+      /* P000C4: the annulled numbers (state A), and the reserved ones (state R) unless ignoraReservados is S. */
+      protected string conditional_P000C4( string AV80ignoraReservados )
+      {
+         string sWhereString = " AND (CAEUtilizadoEstado = 'A' OR CAEUtilizadoEstado = 'R')";
+         if ( StringUtil.StrCmp(AV80ignoraReservados, "S") == 0 )
+         {
+            sWhereString = " AND (CAEUtilizadoEstado = 'A')";
+         }
+         return "SELECT CAEUtilizadoEstado, CAEUtilizadoFecha, CAETCFE, EmpresaId, CAEUtilizadoNro, CAESerie, CAERucE, CAEDNro FROM CAEUtilizado WHERE EmpresaId = ? AND CAETCFE = ? AND CAEUtilizadoFecha = ?" + sWhereString + " ORDER BY CAESerie, CAEUtilizadoNro";
+      }
+   }
 }
