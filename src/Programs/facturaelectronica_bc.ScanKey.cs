@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
             RcdFound73 = 1;
             A426FECorreoReceptorPDF = BC000141_A426FECorreoReceptorPDF[0];
             n426FECorreoReceptorPDF = BC000141_n426FECorreoReceptorPDF[0];
-            A427FECorreoReceptorPDFEnviado = (DateTime)((DateTime)(BC000141_A427FECorreoReceptorPDFEnviado[0]));
+            A427FECorreoReceptorPDFEnviado = BC000141_A427FECorreoReceptorPDFEnviado[0];
             n427FECorreoReceptorPDFEnviado = BC000141_n427FECorreoReceptorPDFEnviado[0];
             A428FECorreoReceptorMailMensajeID = BC000141_A428FECorreoReceptorMailMensajeID[0];
             n428FECorreoReceptorMailMensajeID = BC000141_n428FECorreoReceptorMailMensajeID[0];
@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
             n493FEFacturaSincornizadaInstalaci = BC000141_n493FEFacturaSincornizadaInstalaci[0];
             A344FEFinInterfase = BC000141_A344FEFinInterfase[0];
             n344FEFinInterfase = BC000141_n344FEFinInterfase[0];
-            A378FEIDUnico = (DateTime)((DateTime)(BC000141_A378FEIDUnico[0]));
+            A378FEIDUnico = BC000141_A378FEIDUnico[0];
             n378FEIDUnico = BC000141_n378FEIDUnico[0];
             A384FERespuestaConfirmada = BC000141_A384FERespuestaConfirmada[0];
             n384FERespuestaConfirmada = BC000141_n384FERespuestaConfirmada[0];
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
             n157SobreId = BC000141_n157SobreId[0];
             A236SobreEEId = BC000141_A236SobreEEId[0];
             n236SobreEEId = BC000141_n236SobreEEId[0];
-            A2FEFechaAlta = (DateTime)((DateTime)(BC000141_A2FEFechaAlta[0]));
+            A2FEFechaAlta = BC000141_A2FEFechaAlta[0];
             A3FECabId = BC000141_A3FECabId[0];
             A4FEIDDocTipoCFE = BC000141_A4FEIDDocTipoCFE[0];
             n4FEIDDocTipoCFE = BC000141_n4FEIDDocTipoCFE[0];
@@ -93,9 +93,9 @@ namespace GeneXus.Programs {
             n6FEIDDocNro = BC000141_n6FEIDDocNro[0];
             A571FEIDDocNroInterno = BC000141_A571FEIDDocNroInterno[0];
             n571FEIDDocNroInterno = BC000141_n571FEIDDocNroInterno[0];
-            A7FEIDDocFchEmis = (DateTime)((DateTime)(BC000141_A7FEIDDocFchEmis[0]));
+            A7FEIDDocFchEmis = BC000141_A7FEIDDocFchEmis[0];
             n7FEIDDocFchEmis = BC000141_n7FEIDDocFchEmis[0];
-            A572FEIDDocFchValor = (DateTime)((DateTime)(BC000141_A572FEIDDocFchValor[0]));
+            A572FEIDDocFchValor = BC000141_A572FEIDDocFchValor[0];
             n572FEIDDocFchValor = BC000141_n572FEIDDocFchValor[0];
             A8FEIDDocTipoTraslado = BC000141_A8FEIDDocTipoTraslado[0];
             n8FEIDDocTipoTraslado = BC000141_n8FEIDDocTipoTraslado[0];
@@ -111,9 +111,9 @@ namespace GeneXus.Programs {
             n524FEIDDOCDocPropExt = BC000141_n524FEIDDOCDocPropExt[0];
             A525FEIDDOCRznSocType = BC000141_A525FEIDDOCRznSocType[0];
             n525FEIDDOCRznSocType = BC000141_n525FEIDDOCRznSocType[0];
-            A9FEIDDocPeriodoDesde = (DateTime)((DateTime)(BC000141_A9FEIDDocPeriodoDesde[0]));
+            A9FEIDDocPeriodoDesde = BC000141_A9FEIDDocPeriodoDesde[0];
             n9FEIDDocPeriodoDesde = BC000141_n9FEIDDocPeriodoDesde[0];
-            A10FEIDDocPeriodoHasta = (DateTime)((DateTime)(BC000141_A10FEIDDocPeriodoHasta[0]));
+            A10FEIDDocPeriodoHasta = BC000141_A10FEIDDocPeriodoHasta[0];
             n10FEIDDocPeriodoHasta = BC000141_n10FEIDDocPeriodoHasta[0];
             A11FEIDDocMntBruto = BC000141_A11FEIDDocMntBruto[0];
             n11FEIDDocMntBruto = BC000141_n11FEIDDocMntBruto[0];
@@ -231,7 +231,7 @@ namespace GeneXus.Programs {
             n103FECabEstadoFactura = BC000141_n103FECabEstadoFactura[0];
             A224FECabAptaResumen = BC000141_A224FECabAptaResumen[0];
             n224FECabAptaResumen = BC000141_n224FECabAptaResumen[0];
-            A104FECabFechaResumen = (DateTime)((DateTime)(BC000141_A104FECabFechaResumen[0]));
+            A104FECabFechaResumen = BC000141_A104FECabFechaResumen[0];
             n104FECabFechaResumen = BC000141_n104FECabFechaResumen[0];
             A225FECabSuperaTope = BC000141_A225FECabSuperaTope[0];
             n225FECabSuperaTope = BC000141_n225FECabSuperaTope[0];
@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
             n105FECAEDnro = BC000141_n105FECAEDnro[0];
             A106FECAEHnro = BC000141_A106FECAEHnro[0];
             n106FECAEHnro = BC000141_n106FECAEHnro[0];
-            A108FECAEFA = (DateTime)((DateTime)(BC000141_A108FECAEFA[0]));
+            A108FECAEFA = BC000141_A108FECAEFA[0];
             n108FECAEFA = BC000141_n108FECAEFA[0];
             A109FECAEFVD = BC000141_A109FECAEFVD[0];
             n109FECAEFVD = BC000141_n109FECAEFVD[0];
