@@ -137,7 +137,7 @@ namespace GeneXus.Programs {
                      AV81FETOTTpoCambio = 1;
                   }
                   new prcactualizartipocambioreporte(context ).execute(  A1EmpresaId,  A2FEFechaAlta,  A3FECabId,  AV81FETOTTpoCambio) ;
-                  AV41TotMntTotal = (decimal)(A36FETOTMntNoGrv+A37FETOTMntExpoyAsim+A38FETOTMntImpuestoPerc+A39FETOTMntIVaenSusp+A40FETOTMntNetoIvaTasaMin+A41FETOTMntNetoIVATasaBasica+A42FETOTMntNetoIVAOtra+A45FETOTMntIVATasaMin+A46FETOTMntIVATasaBasica+A47FETOTMntIVAOtra);
+                  AV41TotMntTotal = A36FETOTMntNoGrv+A37FETOTMntExpoyAsim+A38FETOTMntImpuestoPerc+A39FETOTMntIVaenSusp+A40FETOTMntNetoIvaTasaMin+A41FETOTMntNetoIVATasaBasica+A42FETOTMntNetoIVAOtra+A45FETOTMntIVATasaMin+A46FETOTMntIVATasaBasica+A47FETOTMntIVAOtra;
                   GXt_decimal3 = 0;
                   new prcconvertirtotalreporte(context ).execute(  AV41TotMntTotal,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
                   AV34SDT_Rpt_Montos.gxTpr_Totmnttotal = AV34SDT_Rpt_Montos.gxTpr_Totmnttotal+GXt_decimal3;
@@ -154,7 +154,7 @@ namespace GeneXus.Programs {
                   {
                      if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
                      {
-                        AV75SDT_Rpt_Rsmn_DataBol.gxTpr_Rsmndata.gxTpr_Cantcfcemi = (long)(AV75SDT_Rpt_Rsmn_DataBol.gxTpr_Rsmndata.gxTpr_Cantcfcemi+1);
+                        AV75SDT_Rpt_Rsmn_DataBol.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV75SDT_Rpt_Rsmn_DataBol.gxTpr_Rsmndata.gxTpr_Cantcfcemi+1;
                      }
                      else
                      {
@@ -244,9 +244,9 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            AV97GXV3 = (int)(AV97GXV3+1);
+            AV97GXV3 = AV97GXV3+1;
          }
-         ((GxSimpleCollection)AV46Resumen_BC.gxTpr_Tipocomp).Add(AV47Resumen_BCTipoComp, 0);
+         AV46Resumen_BC.gxTpr_Tipocomp.Add(AV47Resumen_BCTipoComp, 0);
       }
 
       protected void S18939( )
@@ -260,7 +260,7 @@ namespace GeneXus.Programs {
          GXt_decimal3 = 0;
          new prcconvertirtotalreportefinal(context ).execute(  AV35SDT_Rpt_MontosRem.gxTpr_Totmnttotal, out  GXt_decimal3) ;
          AV48Resumen_BCTipoCompMontos.gxTpr_Reptotmnttotal = GXt_decimal3;
-         ((GxSimpleCollection)AV47Resumen_BCTipoComp.gxTpr_Montos).Add(AV48Resumen_BCTipoCompMontos, 0);
+         AV47Resumen_BCTipoComp.gxTpr_Montos.Add(AV48Resumen_BCTipoCompMontos, 0);
       }
 
       protected void S19949( )
@@ -270,7 +270,7 @@ namespace GeneXus.Programs {
          AV48Resumen_BCTipoCompMontos.gxTpr_Repcodsuc = AV36SDT_Rpt_MontosRes.gxTpr_Codsuc;
          AV48Resumen_BCTipoCompMontos.gxTpr_Reptotmntretenido = AV36SDT_Rpt_MontosRes.gxTpr_Totmntretenido;
          AV48Resumen_BCTipoCompMontos.gxTpr_Reptotmntcredfisc = AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc;
-         ((GxSimpleCollection)AV47Resumen_BCTipoComp.gxTpr_Montos).Add(AV48Resumen_BCTipoCompMontos, 0);
+         AV47Resumen_BCTipoComp.gxTpr_Montos.Add(AV48Resumen_BCTipoCompMontos, 0);
       }
 
       protected void S155( )
@@ -278,7 +278,7 @@ namespace GeneXus.Programs {
          AV48Resumen_BCTipoCompMontos = new SdtResumen_BC_TipoComp_Montos(context);
          AV48Resumen_BCTipoCompMontos.gxTpr_Repfecha = AV34SDT_Rpt_Montos.gxTpr_Fecha;
          AV48Resumen_BCTipoCompMontos.gxTpr_Repcodsuc = AV34SDT_Rpt_Montos.gxTpr_Codsuc;
-         AV48Resumen_BCTipoCompMontos.gxTpr_Repindpagcta3ros = (short)(AV34SDT_Rpt_Montos.gxTpr_Indpagcta3ros);
+         AV48Resumen_BCTipoCompMontos.gxTpr_Repindpagcta3ros = AV34SDT_Rpt_Montos.gxTpr_Indpagcta3ros;
          AV48Resumen_BCTipoCompMontos.gxTpr_Reptotmntnogrv = AV34SDT_Rpt_Montos.gxTpr_Totmntnogrv;
          GXt_decimal3 = 0;
          new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmntexpyasim, out  GXt_decimal3) ;
@@ -298,7 +298,7 @@ namespace GeneXus.Programs {
          AV48Resumen_BCTipoCompMontos.gxTpr_Reptotmnttotal = GXt_decimal3;
          AV48Resumen_BCTipoCompMontos.gxTpr_Reptotmntretenido = AV34SDT_Rpt_Montos.gxTpr_Totmntretenido;
          AV48Resumen_BCTipoCompMontos.gxTpr_Reptotmntcredfisc = AV34SDT_Rpt_Montos.gxTpr_Totmntcredfisc;
-         ((GxSimpleCollection)AV47Resumen_BCTipoComp.gxTpr_Montos).Add(AV48Resumen_BCTipoCompMontos, 0);
+         AV47Resumen_BCTipoComp.gxTpr_Montos.Add(AV48Resumen_BCTipoCompMontos, 0);
       }
 
    }

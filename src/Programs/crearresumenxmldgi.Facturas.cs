@@ -34,14 +34,14 @@ namespace GeneXus.Programs {
             AV38SDT_Rpt_Rsmn_DataFacTck = new SdtSDT_Rpt_Rsmn_DataFacTck(context);
          }
          new prcdebugfile(context ).execute(  AV90Pgmname, "paso2") ;
-         new prcdebugfile(context ).execute(  AV90Pgmname, StringUtil.Str( (decimal)(AV8CAETCFE), 3, 0)) ;
+         new prcdebugfile(context ).execute(  AV90Pgmname, StringUtil.Str( AV8CAETCFE, 3, 0)) ;
          AV94GXV2 = 1;
          while ( AV94GXV2 <= AV66CodDgiSuc.Count )
          {
             AV67FEEMICdgDGISucur = (short)(AV66CodDgiSuc.GetNumeric(AV94GXV2));
-            new prcdebug(context ).execute(  "Tipo CFE : "+StringUtil.Str( (decimal)(AV8CAETCFE), 3, 0)) ;
+            new prcdebug(context ).execute(  "Tipo CFE : "+StringUtil.Str( AV8CAETCFE, 3, 0)) ;
             new prcdebug(context ).execute(  "Resumen Fecha : "+context.localUtil.DToC( AV22ResumenPendienteFecha, 2, "/")) ;
-            new prcdebug(context ).execute(  "&FEEMICdgDGISucur : "+StringUtil.Str( (decimal)(AV67FEEMICdgDGISucur), 4, 0)) ;
+            new prcdebug(context ).execute(  "&FEEMICdgDGISucur : "+StringUtil.Str( AV67FEEMICdgDGISucur, 4, 0)) ;
             new prcdebug(context ).execute(  "Busca sucursal") ;
             AV95GXLvl540 = 0;
             /* Using cursor P000C5 */
@@ -173,70 +173,70 @@ namespace GeneXus.Programs {
                      AV81FETOTTpoCambio = 1;
                   }
                   new prcactualizartipocambioreporte(context ).execute(  A1EmpresaId,  A2FEFechaAlta,  A3FECabId,  AV81FETOTTpoCambio) ;
-                  GXt_decimal3 = (decimal)(0);
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreporte(context ).execute(  A37FETOTMntExpoyAsim,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                  AV34SDT_Rpt_Montos.gxTpr_Totmntexpyasim = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Totmntexpyasim+GXt_decimal3);
+                  AV34SDT_Rpt_Montos.gxTpr_Totmntexpyasim = AV34SDT_Rpt_Montos.gxTpr_Totmntexpyasim+GXt_decimal3;
                   new prcdebugfile(context ).execute(  AV90Pgmname, "acumulando") ;
-                  AV41TotMntTotal = (decimal)(A36FETOTMntNoGrv+A37FETOTMntExpoyAsim+A38FETOTMntImpuestoPerc+A39FETOTMntIVaenSusp+A40FETOTMntNetoIvaTasaMin+A41FETOTMntNetoIVATasaBasica+A42FETOTMntNetoIVAOtra+A45FETOTMntIVATasaMin+A46FETOTMntIVATasaBasica+A47FETOTMntIVAOtra);
-                  GXt_decimal3 = (decimal)(0);
+                  AV41TotMntTotal = A36FETOTMntNoGrv+A37FETOTMntExpoyAsim+A38FETOTMntImpuestoPerc+A39FETOTMntIVaenSusp+A40FETOTMntNetoIvaTasaMin+A41FETOTMntNetoIVATasaBasica+A42FETOTMntNetoIVAOtra+A45FETOTMntIVATasaMin+A46FETOTMntIVATasaBasica+A47FETOTMntIVAOtra;
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreporte(context ).execute(  AV41TotMntTotal,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                  AV34SDT_Rpt_Montos.gxTpr_Totmnttotal = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Totmnttotal+GXt_decimal3);
+                  AV34SDT_Rpt_Montos.gxTpr_Totmnttotal = AV34SDT_Rpt_Montos.gxTpr_Totmnttotal+GXt_decimal3;
                   if ( ( AV8CAETCFE != 121 ) && ( AV8CAETCFE != 122 ) && ( AV8CAETCFE != 123 ) && ( AV8CAETCFE != 221 ) && ( AV8CAETCFE != 222 ) && ( AV8CAETCFE != 223 ) )
                   {
                      new prcdebugfile(context ).execute(  AV90Pgmname, "NO ES EXPORTACION") ;
                      if ( A36FETOTMntNoGrv > Convert.ToDecimal( 0) )
                      {
                         new prcdebugfile100(context ).execute(  "REPORTE", StringUtil.Str( A36FETOTMntNoGrv, 18, 2)) ;
-                        new prcdebugfile100(context ).execute(  "REPORTE", StringUtil.Str( (decimal)(A3FECabId), 15, 0)) ;
+                        new prcdebugfile100(context ).execute(  "REPORTE", StringUtil.Str( A3FECabId, 15, 0)) ;
                         new prcdebugfile100(context ).execute(  "REPORTE", StringUtil.Str( AV81FETOTTpoCambio, 8, 3)) ;
                      }
-                     GXt_decimal3 = (decimal)(0);
+                     GXt_decimal3 = 0;
                      new prcconvertirtotalreporte(context ).execute(  A36FETOTMntNoGrv,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                     AV34SDT_Rpt_Montos.gxTpr_Totmntnogrv = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Totmntnogrv+GXt_decimal3);
+                     AV34SDT_Rpt_Montos.gxTpr_Totmntnogrv = AV34SDT_Rpt_Montos.gxTpr_Totmntnogrv+GXt_decimal3;
                      new prcdebugfile(context ).execute(  AV90Pgmname, "paso4") ;
-                     GXt_decimal3 = (decimal)(0);
+                     GXt_decimal3 = 0;
                      new prcconvertirtotalreporte(context ).execute(  A38FETOTMntImpuestoPerc,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                     AV34SDT_Rpt_Montos.gxTpr_Totmntimpperc = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Totmntimpperc+GXt_decimal3);
-                     GXt_decimal3 = (decimal)(0);
+                     AV34SDT_Rpt_Montos.gxTpr_Totmntimpperc = AV34SDT_Rpt_Montos.gxTpr_Totmntimpperc+GXt_decimal3;
+                     GXt_decimal3 = 0;
                      new prcconvertirtotalreporte(context ).execute(  A39FETOTMntIVaenSusp,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                     AV34SDT_Rpt_Montos.gxTpr_Totmntivaensusp = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Totmntivaensusp+GXt_decimal3);
-                     GXt_decimal3 = (decimal)(0);
+                     AV34SDT_Rpt_Montos.gxTpr_Totmntivaensusp = AV34SDT_Rpt_Montos.gxTpr_Totmntivaensusp+GXt_decimal3;
+                     GXt_decimal3 = 0;
                      new prcconvertirtotalreporte(context ).execute(  A40FETOTMntNetoIvaTasaMin,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                     AV34SDT_Rpt_Montos.gxTpr_Totmntivatasamin = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Totmntivatasamin+GXt_decimal3);
-                     GXt_decimal3 = (decimal)(0);
+                     AV34SDT_Rpt_Montos.gxTpr_Totmntivatasamin = AV34SDT_Rpt_Montos.gxTpr_Totmntivatasamin+GXt_decimal3;
+                     GXt_decimal3 = 0;
                      new prcconvertirtotalreporte(context ).execute(  A41FETOTMntNetoIVATasaBasica,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                     AV34SDT_Rpt_Montos.gxTpr_Totmntivatasabas = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Totmntivatasabas+GXt_decimal3);
+                     AV34SDT_Rpt_Montos.gxTpr_Totmntivatasabas = AV34SDT_Rpt_Montos.gxTpr_Totmntivatasabas+GXt_decimal3;
                      new prcdebugfile(context ).execute(  AV90Pgmname, "paso5") ;
-                     GXt_decimal3 = (decimal)(0);
+                     GXt_decimal3 = 0;
                      new prcconvertirtotalreporte(context ).execute(  A42FETOTMntNetoIVAOtra,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                     AV34SDT_Rpt_Montos.gxTpr_Totmntivaotra = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Totmntivaotra+GXt_decimal3);
-                     GXt_decimal3 = (decimal)(0);
+                     AV34SDT_Rpt_Montos.gxTpr_Totmntivaotra = AV34SDT_Rpt_Montos.gxTpr_Totmntivaotra+GXt_decimal3;
+                     GXt_decimal3 = 0;
                      new prcconvertirtotalreporte(context ).execute(  A45FETOTMntIVATasaMin,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                     AV34SDT_Rpt_Montos.gxTpr_Mntivatasamin = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Mntivatasamin+GXt_decimal3);
-                     GXt_decimal3 = (decimal)(0);
+                     AV34SDT_Rpt_Montos.gxTpr_Mntivatasamin = AV34SDT_Rpt_Montos.gxTpr_Mntivatasamin+GXt_decimal3;
+                     GXt_decimal3 = 0;
                      new prcconvertirtotalreporte(context ).execute(  A46FETOTMntIVATasaBasica,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                     AV34SDT_Rpt_Montos.gxTpr_Mntivatasabas = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Mntivatasabas+GXt_decimal3);
-                     GXt_decimal3 = (decimal)(0);
+                     AV34SDT_Rpt_Montos.gxTpr_Mntivatasabas = AV34SDT_Rpt_Montos.gxTpr_Mntivatasabas+GXt_decimal3;
+                     GXt_decimal3 = 0;
                      new prcconvertirtotalreporte(context ).execute(  A47FETOTMntIVAOtra,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                     AV34SDT_Rpt_Montos.gxTpr_Mntivaotra = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Mntivaotra+GXt_decimal3);
-                     GXt_decimal3 = (decimal)(0);
+                     AV34SDT_Rpt_Montos.gxTpr_Mntivaotra = AV34SDT_Rpt_Montos.gxTpr_Mntivaotra+GXt_decimal3;
+                     GXt_decimal3 = 0;
                      new prcgetivatasaminima(context ).execute(  AV22ResumenPendienteFecha, out  GXt_decimal3) ;
                      AV34SDT_Rpt_Montos.gxTpr_Ivatasamin = GXt_decimal3;
-                     GXt_decimal3 = (decimal)(0);
+                     GXt_decimal3 = 0;
                      new prcgetivatasabasica(context ).execute(  AV22ResumenPendienteFecha, out  GXt_decimal3) ;
                      AV34SDT_Rpt_Montos.gxTpr_Ivatasabas = GXt_decimal3;
-                     GXt_decimal3 = (decimal)(0);
+                     GXt_decimal3 = 0;
                      new prcconvertirtotalreporte(context ).execute(  A49FETOTMntTotRetenido,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                     AV34SDT_Rpt_Montos.gxTpr_Totmntretenido = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Totmntretenido+GXt_decimal3);
-                     GXt_decimal3 = (decimal)(0);
+                     AV34SDT_Rpt_Montos.gxTpr_Totmntretenido = AV34SDT_Rpt_Montos.gxTpr_Totmntretenido+GXt_decimal3;
+                     GXt_decimal3 = 0;
                      new prcconvertirtotalreporte(context ).execute(  A433FETOTMntTotCredFisc,  A34FETOTTpoMoneda,  AV81FETOTTpoCambio, out  GXt_decimal3) ;
-                     AV34SDT_Rpt_Montos.gxTpr_Totmntcredfisc = (decimal)(AV34SDT_Rpt_Montos.gxTpr_Totmntcredfisc+GXt_decimal3);
+                     AV34SDT_Rpt_Montos.gxTpr_Totmntcredfisc = AV34SDT_Rpt_Montos.gxTpr_Totmntcredfisc+GXt_decimal3;
                      new prcdebugfile(context ).execute(  AV90Pgmname, "Antes if FECabSuperaTope = 1") ;
-                     new prcdebugfile(context ).execute(  AV90Pgmname, "FECabSuperaTope:"+StringUtil.Str( (decimal)(A225FECabSuperaTope), 1, 0)) ;
+                     new prcdebugfile(context ).execute(  AV90Pgmname, "FECabSuperaTope:"+StringUtil.Str( A225FECabSuperaTope, 1, 0)) ;
                      if ( A225FECabSuperaTope == 1 )
                      {
-                        AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantdocsmay_topeui = (long)(AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantdocsmay_topeui+1);
-                        new prcdebugfile(context ).execute(  AV90Pgmname, "Ingreso RsmnData.CantDocsMay_topeUI:"+StringUtil.Str( (decimal)(AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantdocsmay_topeui), 10, 0)) ;
+                        AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantdocsmay_topeui = AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantdocsmay_topeui+1;
+                        new prcdebugfile(context ).execute(  AV90Pgmname, "Ingreso RsmnData.CantDocsMay_topeUI:"+StringUtil.Str( AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantdocsmay_topeui, 10, 0)) ;
                      }
                   }
                   new prcdebugfile(context ).execute(  AV90Pgmname, "paso7") ;
@@ -247,11 +247,11 @@ namespace GeneXus.Programs {
                      {
                         if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
                         {
-                           AV53SDT_Rpt_Rsmn_DataFacExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi = (long)(AV53SDT_Rpt_Rsmn_DataFacExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi+1);
+                           AV53SDT_Rpt_Rsmn_DataFacExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV53SDT_Rpt_Rsmn_DataFacExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi+1;
                         }
                         else
                         {
-                           AV53SDT_Rpt_Rsmn_DataFacExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi = (long)(AV53SDT_Rpt_Rsmn_DataFacExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi);
+                           AV53SDT_Rpt_Rsmn_DataFacExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV53SDT_Rpt_Rsmn_DataFacExp.gxTpr_Rsmndata.gxTpr_Cantcfcemi;
                         }
                         new prcdebugfile(context ).execute(  AV90Pgmname, "incrementa exportacion") ;
                      }
@@ -259,18 +259,18 @@ namespace GeneXus.Programs {
                      {
                         if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
                         {
-                           AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi = (long)(AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi+1);
+                           AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi+1;
                         }
                         else
                         {
-                           AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi = (long)(AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi);
+                           AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi;
                         }
                         new prcdebugfile(context ).execute(  AV90Pgmname, "incrementa contingencia") ;
                      }
                      new prcdebugfile(context ).execute(  AV90Pgmname, "aumenta cant comprobantes") ;
                      if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
                      {
-                        AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes = (long)(AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes+1);
+                        AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes = AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes+1;
                      }
                      else
                      {
@@ -281,42 +281,42 @@ namespace GeneXus.Programs {
                   pr_default.readNext(3);
                }
                new prcdebugfile(context ).execute(  AV90Pgmname, "luego del bloque") ;
-               GXt_decimal3 = (decimal)(0);
+               GXt_decimal3 = 0;
                new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmntexpyasim, out  GXt_decimal3) ;
                AV34SDT_Rpt_Montos.gxTpr_Totmntexpyasim = GXt_decimal3;
-               GXt_decimal3 = (decimal)(0);
+               GXt_decimal3 = 0;
                new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmnttotal, out  GXt_decimal3) ;
                AV34SDT_Rpt_Montos.gxTpr_Totmnttotal = GXt_decimal3;
                if ( ( AV8CAETCFE != 121 ) && ( AV8CAETCFE != 122 ) && ( AV8CAETCFE != 123 ) && ( AV8CAETCFE != 221 ) && ( AV8CAETCFE != 222 ) && ( AV8CAETCFE != 223 ) )
                {
-                  GXt_decimal3 = (decimal)(0);
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmntimpperc, out  GXt_decimal3) ;
                   AV34SDT_Rpt_Montos.gxTpr_Totmntimpperc = GXt_decimal3;
-                  GXt_decimal3 = (decimal)(0);
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmntivaensusp, out  GXt_decimal3) ;
                   AV34SDT_Rpt_Montos.gxTpr_Totmntivaensusp = GXt_decimal3;
-                  GXt_decimal3 = (decimal)(0);
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmntivaotra, out  GXt_decimal3) ;
                   AV34SDT_Rpt_Montos.gxTpr_Totmntivaotra = GXt_decimal3;
-                  GXt_decimal3 = (decimal)(0);
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmntivatasabas, out  GXt_decimal3) ;
                   AV34SDT_Rpt_Montos.gxTpr_Totmntivatasabas = GXt_decimal3;
-                  GXt_decimal3 = (decimal)(0);
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmntivatasamin, out  GXt_decimal3) ;
                   AV34SDT_Rpt_Montos.gxTpr_Totmntivatasamin = GXt_decimal3;
-                  GXt_decimal3 = (decimal)(0);
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmntnogrv, out  GXt_decimal3) ;
                   AV34SDT_Rpt_Montos.gxTpr_Totmntnogrv = GXt_decimal3;
-                  GXt_decimal3 = (decimal)(0);
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Totmntretenido, out  GXt_decimal3) ;
                   AV34SDT_Rpt_Montos.gxTpr_Totmntretenido = GXt_decimal3;
-                  GXt_decimal3 = (decimal)(0);
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Mntivaotra, out  GXt_decimal3) ;
                   AV34SDT_Rpt_Montos.gxTpr_Mntivaotra = GXt_decimal3;
-                  GXt_decimal3 = (decimal)(0);
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Mntivatasabas, out  GXt_decimal3) ;
                   AV34SDT_Rpt_Montos.gxTpr_Mntivatasabas = GXt_decimal3;
-                  GXt_decimal3 = (decimal)(0);
+                  GXt_decimal3 = 0;
                   new prcconvertirtotalreportefinal(context ).execute(  AV34SDT_Rpt_Montos.gxTpr_Mntivatasamin, out  GXt_decimal3) ;
                   AV34SDT_Rpt_Montos.gxTpr_Mntivatasamin = GXt_decimal3;
                }
@@ -329,10 +329,10 @@ namespace GeneXus.Programs {
                else if ( ( AV8CAETCFE == 201 ) || ( AV8CAETCFE == 202 ) || ( AV8CAETCFE == 203 ) || ( AV8CAETCFE == 211 ) || ( AV8CAETCFE == 212 ) || ( AV8CAETCFE == 213 ) || ( AV8CAETCFE == 231 ) || ( AV8CAETCFE == 232 ) || ( AV8CAETCFE == 233 ) || ( AV8CAETCFE == 241 ) || ( AV8CAETCFE == 242 ) || ( AV8CAETCFE == 243 ) )
                {
                   new prcdebugfile(context ).execute(  AV90Pgmname, "es contingencia") ;
-                  new prcdebugfile(context ).execute(  AV90Pgmname, StringUtil.Str( (decimal)(AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi), 10, 0)) ;
+                  new prcdebugfile(context ).execute(  AV90Pgmname, StringUtil.Str( AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi, 10, 0)) ;
                   AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Tipocomp = AV8CAETCFE;
                   AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV34SDT_Rpt_Montos, 0);
-                  new prcdebugfile(context ).execute(  AV90Pgmname, StringUtil.Str( (decimal)(AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi), 10, 0)) ;
+                  new prcdebugfile(context ).execute(  AV90Pgmname, StringUtil.Str( AV38SDT_Rpt_Rsmn_DataFacTck.gxTpr_Rsmndata.gxTpr_Cantcfcemi, 10, 0)) ;
                   if ( AV8CAETCFE == 211 )
                   {
                      new prcdebugfile(context ).execute(  AV90Pgmname, AV38SDT_Rpt_Rsmn_DataFacTck.ToXml(false, true, "SDT_Rpt_Rsmn_DataFacTck", "http://cfe.dgi.gub.uy")) ;
@@ -375,10 +375,10 @@ namespace GeneXus.Programs {
                   AV34SDT_Rpt_Montos.gxTpr_Totmnttotal = 0;
                   if ( ( AV8CAETCFE != 121 ) && ( AV8CAETCFE != 122 ) && ( AV8CAETCFE != 123 ) && ( AV8CAETCFE != 221 ) && ( AV8CAETCFE != 222 ) && ( AV8CAETCFE != 223 ) )
                   {
-                     GXt_decimal3 = (decimal)(0);
+                     GXt_decimal3 = 0;
                      new prcgetivatasaminima(context ).execute(  AV22ResumenPendienteFecha, out  GXt_decimal3) ;
                      AV34SDT_Rpt_Montos.gxTpr_Ivatasamin = GXt_decimal3;
-                     GXt_decimal3 = (decimal)(0);
+                     GXt_decimal3 = 0;
                      new prcgetivatasabasica(context ).execute(  AV22ResumenPendienteFecha, out  GXt_decimal3) ;
                      AV34SDT_Rpt_Montos.gxTpr_Ivatasabas = GXt_decimal3;
                   }
@@ -416,10 +416,10 @@ namespace GeneXus.Programs {
                   if (returnInSub) return;
                }
             }
-            AV94GXV2 = (int)(AV94GXV2+1);
+            AV94GXV2 = AV94GXV2+1;
          }
          new prcdebugfile(context ).execute(  AV90Pgmname, "paso12") ;
-         ((GeneXus.Utils.GxSimpleCollection)AV46Resumen_BC.gxTpr_Tipocomp).Add(AV47Resumen_BCTipoComp, 0);
+         AV46Resumen_BC.gxTpr_Tipocomp.Add(AV47Resumen_BCTipoComp, 0);
          new prcdebugfile(context ).execute(  AV90Pgmname, "paso13") ;
       }
 

@@ -66,7 +66,7 @@ namespace GeneXus.Programs
 					n104FECabFechaResumen = P000C7_n104FECabFechaResumen[0];
 					A1EmpresaId = P000C7_A1EmpresaId[0];
 					AV101GXLvl1004 = 1;
-					AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, (int)(-(1)));
+					AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, -1);
 					GXt_decimal3 = AV81FETOTTpoCambio;
 					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV83FechaCotizacion, out  GXt_decimal3) ;
 					AV81FETOTTpoCambio = GXt_decimal3;
@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 						n48FETOTMntTotal = P000C7_n48FETOTMntTotal[0];
 						A103FECabEstadoFactura = P000C7_A103FECabEstadoFactura[0];
 						n103FECabEstadoFactura = P000C7_n103FECabEstadoFactura[0];
-						AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, (int)(-(1)));
+						AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, -1);
 						GXt_decimal3 = AV81FETOTTpoCambio;
 						new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV83FechaCotizacion, out  GXt_decimal3) ;
 						AV81FETOTTpoCambio = GXt_decimal3;
@@ -204,7 +204,7 @@ namespace GeneXus.Programs
 					if ( AV79SucursalActiva )
 					{
 						GX_msglist.addItem("en when none de tcfe");
-						GX_msglist.addItem(StringUtil.Str( (decimal)(AV8CAETCFE), 3, 0));
+						GX_msglist.addItem(StringUtil.Str( AV8CAETCFE, 3, 0));
 						AV35SDT_Rpt_MontosRem = new SdtSDT_Rpt_MontosRem(context);
 						AV35SDT_Rpt_MontosRem.gxTpr_Fecha = AV22ResumenPendienteFecha;
 						AV35SDT_Rpt_MontosRem.gxTpr_Codsuc = AV67FEEMICdgDGISucur;
@@ -245,7 +245,7 @@ namespace GeneXus.Programs
 						if (returnInSub) return;
 					}
 				}
-				AV100GXV4 = (int)(AV100GXV4+1);
+				AV100GXV4 = AV100GXV4+1;
 			}
 			/* End For Each Line */
 			AV46Resumen_BC.gxTpr_Tipocomp.Add(AV47Resumen_BCTipoComp, 0);
@@ -292,7 +292,7 @@ namespace GeneXus.Programs
 					A103FECabEstadoFactura = P000C8_A103FECabEstadoFactura[0];
 					n103FECabEstadoFactura = P000C8_n103FECabEstadoFactura[0];
 					AV104GXLvl1172 = 1;
-					AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, (int)(-(1)));
+					AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, -1);
 					GXt_decimal3 = AV81FETOTTpoCambio;
 					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV83FechaCotizacion, out  GXt_decimal3) ;
 					AV81FETOTTpoCambio = GXt_decimal3;
@@ -327,7 +327,7 @@ namespace GeneXus.Programs
 						n433FETOTMntTotCredFisc = P000C8_n433FETOTMntTotCredFisc[0];
 						A103FECabEstadoFactura = P000C8_A103FECabEstadoFactura[0];
 						n103FECabEstadoFactura = P000C8_n103FECabEstadoFactura[0];
-						AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, (int)(-(1)));
+						AV83FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, -1);
 						GXt_decimal3 = AV81FETOTTpoCambio;
 						new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV83FechaCotizacion, out  GXt_decimal3) ;
 						AV81FETOTTpoCambio = GXt_decimal3;
@@ -420,7 +420,7 @@ namespace GeneXus.Programs
 						if (returnInSub) return;
 					}
 				}
-				AV103GXV5 = (int)(AV103GXV5+1);
+				AV103GXV5 = AV103GXV5+1;
 			}
 			/* End For Each Line */
 			AV46Resumen_BC.gxTpr_Tipocomp.Add(AV47Resumen_BCTipoComp, 0);

@@ -39,7 +39,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            AV11Total = (decimal)(AV8Monto*AV10TpoCambio);
+            AV11Total = AV8Monto*AV10TpoCambio;
          }
          this.cleanup();
       }
