@@ -363,7 +363,7 @@ namespace GeneXus.Programs {
             pr_default.close(3);
             if ( AV95GXLvl540 == 0 )
             {
-               /* Execute user subroutine: 'CONSULTA DE VAT MINIMA' */
+               /* Execute user subroutine: 'SUCURSAL ACTIVA' */
                S161 ();
                if (returnInSub) return;
                if ( AV79SucursalActiva )
